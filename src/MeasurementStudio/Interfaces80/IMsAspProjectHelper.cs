@@ -1,0 +1,9 @@
+/*
+ * Declares the contract of a helper around one ASP.NET project.
+ */
+namespace NationalInstruments.MeasurementStudio.Interfaces80
+{
+    public interface IMsAspProjectHelper
+    {
+    }
+}
