@@ -1,4 +1,7 @@
 using System;
+using System.Reflection;
+
+[assembly: AssemblyVersion(NationalInstruments.Internal.MStudioAssemblyInfo.Version)]
 
 namespace NationalInstruments.Internal
 {
